@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using Telerik.OpenAccess;
 using System.ComponentModel.DataAnnotations;
-using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.SPI;
 using Telerik.OpenAccess.SPI.dataobjects;
 

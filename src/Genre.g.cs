@@ -7,13 +7,6 @@ using Telerik.OpenAccess;
 using Telerik.OpenAccess.SPI;
 using Telerik.OpenAccess.SPI.dataobjects;
 using Telerik.OpenAccess.RT;
-using Telerik.OpenAccess.Query; 
-using Telerik.OpenAccess.Query.Execution;
-using Telerik.OpenAccess.Query.Hierarchical;
-using Telerik.OpenAccess.FetchOptimization;
-using Telerik.OpenAccess.Data.Common;
-using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Exceptions;
 using Telerik.OpenAccess.RT.OID;
 using TelerikMvcMusicStore;
 

@@ -1,11 +1,8 @@
 namespace TelerikMvcMusicStore
 {
 	using System;
-	using Telerik.OpenAccess.RT.Utility;
 	using Telerik.OpenAccess;
-	using Telerik.OpenAccess.FetchOptimization;
 	using Telerik.OpenAccess.RT;
-	using Telerik.OpenAccess.Metadata;
 
 	
 	/// <summary>

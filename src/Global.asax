@@ -1,0 +1,1 @@
+<%@ Application Inherits="TelerikMvcMusicStore.MvcApplication" Language="C#" %>
