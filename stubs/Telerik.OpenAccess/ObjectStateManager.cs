@@ -59,7 +59,7 @@ namespace Telerik.OpenAccess.RT
 		/// "&lt;this class&gt;Id" is this object's; a reference, the row of its class's table whose
 		/// "&lt;that class&gt;Id" is this object's field of that name.
 		/// </summary>
-		private object Fetch(PersistenceCapable pc, int field, object current)
+		private object Fetch(PersistenceCapable pc, int field)
 		{
 			Type type = registration.Fields[field].Field.FieldType;
 			object value;
@@ -99,10 +99,10 @@ namespace Telerik.OpenAccess.RT
 
 		public bool isLoaded(PersistenceCapable pc, int field) { return loaded[field]; }
 
-		public string getStringField(PersistenceCapable pc, int field, string current) { return (string)Fetch(pc, field, current); }
-		public int getIntField(PersistenceCapable pc, int field, int current) { return (int)Fetch(pc, field, current); }
-		public decimal getDecimalField(PersistenceCapable pc, int field, decimal current) { return (decimal)Fetch(pc, field, current); }
-		public object getObjectField(PersistenceCapable pc, int field, object current) { return Fetch(pc, field, current); }
+		public string getStringField(PersistenceCapable pc, int field, string current) { return (string)Fetch(pc, field); }
+		public int getIntField(PersistenceCapable pc, int field, int current) { return (int)Fetch(pc, field); }
+		public decimal getDecimalField(PersistenceCapable pc, int field, decimal current) { return (decimal)Fetch(pc, field); }
+		public object getObjectField(PersistenceCapable pc, int field, object current) { return Fetch(pc, field); }
 
 		public void setStringField(PersistenceCapable pc, int field, string current, string value) { Set(pc, field, value); }
 		public void setIntField(PersistenceCapable pc, int field, int current, int value) { Set(pc, field, value); }
@@ -140,7 +140,7 @@ namespace Telerik.OpenAccess.RT
 			for (int field = 0; field < loaded.Length; field++)
 			{
 				if (!loaded[field])
-					Fetch(pc, field, null);
+					Fetch(pc, field);
 			}
 		}
 	}
