@@ -322,10 +322,10 @@ namespace TelerikMvcMusicStore
 			managedFields[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Genre).GetField("_description", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "Description");
 			managedFields[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Genre).GetField("_genreId", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), true, false, false, "GenreId");
 			managedFields[3] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Genre).GetField("_name", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "Name");
-			Type t = null;
-			Type persistentType = typeof(Telerik.OpenAccess.RT.OID.IntIdentity);
+			Type persistentBaseType = null;
+			Type identityType = typeof(Telerik.OpenAccess.RT.OID.IntIdentity);
 
-			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(Genre), persistentType, managedFields, t, OpenAccessEnhancedCreateInstance);
+			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(Genre), identityType, managedFields, persistentBaseType, OpenAccessEnhancedCreateInstance);
 			OpenAccessEnhancedSlotCount = 4;
 		}
 

@@ -415,15 +415,15 @@ namespace TelerikMvcMusicStore
 				new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::TelerikMvcMusicStore.OrderDetail).GetField("_quantity", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "Quantity"),
 				new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::TelerikMvcMusicStore.OrderDetail).GetField("_unitPrice", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "UnitPrice")
 			};
-			global::System.Type oidType = null;
+			global::System.Type persistentBaseType = null;
 			// The identity type is IntIdentity, keyed on _orderDetailId.
-			global::System.Type type = typeof(global::Telerik.OpenAccess.RT.OID.IntIdentity);
+			global::System.Type identityType = typeof(global::Telerik.OpenAccess.RT.OID.IntIdentity);
 			
 		    global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(
 		        typeof(global::TelerikMvcMusicStore.OrderDetail),
-				type,
+				identityType,
 				fieldInfos,
-				oidType,
+				persistentBaseType,
 		        new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(OpenAccessEnhancedCreateInstance));
 		}
 		
