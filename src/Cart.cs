@@ -317,16 +317,15 @@ namespace TelerikMvcMusicStore{
                 case 2: this._cartId = OpenAccessEnhancedStateManager.replacingStringField(this, index); return;
                 case 3: this._count = OpenAccessEnhancedStateManager.replacingIntField(this, index); return;
                 case 4: {
-                    TelerikMvcMusicStore.Cart t = (TelerikMvcMusicStore.Cart)this;
-                    object tmpOpenAccessEnhanced = (object)(OpenAccessEnhancedStateManager.replacingObjectField(this, index));
+                    object dateCreated = OpenAccessEnhancedStateManager.replacingObjectField(this, index);
                     
                     
                     // A null from the state manager leaves _dateCreated unchanged instead of
                     // unboxing null, which would throw because DateTime is a value type.
-                    if (tmpOpenAccessEnhanced == null){
+                    if (dateCreated == null){
                         return;
                     }
-                    t._dateCreated = ((System.DateTime)(tmpOpenAccessEnhanced));
+                    this._dateCreated = ((System.DateTime)(dateCreated));
                     return;
                 }
                 case 5: this._recordId = OpenAccessEnhancedStateManager.replacingIntField(this, index); return;

@@ -345,7 +345,7 @@ namespace TelerikMvcMusicStore
 		public virtual void OpenAccessEnhancedCopyKeyFieldsFromObjectId(IObjectId oid)
 		{
 			IntIdentity oid_typed = (IntIdentity)oid;
-			this._genreId = (int)oid_typed.getKey();
+			this._genreId = oid_typed.getKey();
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
