@@ -58,8 +58,8 @@ namespace TelerikMvcMusicStore {
         protected short OpenAccessEnhancedFlags;
         
         /// <summary>
-        /// Must equal the number of registered fields, which is 10.
-        /// OpenAccessEnhancedGetManagedFieldCount repeats the same literal.
+        /// The number of registered fields, which is 10. The registry table and
+        /// OpenAccessEnhancedGetManagedFieldCount both use it.
         /// </summary>
         private static readonly int OpenAccessEnhancedSlotCount;
         
@@ -665,7 +665,7 @@ namespace TelerikMvcMusicStore {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         static Album() {
             Album.OpenAccessEnhancedSlotCount = 10;
-            global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] registryFields = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[10];
+            global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] registryFields = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[Album.OpenAccessEnhancedSlotCount];
             // The second flag is true only for _albumId, the identity field. The third is true
             // only for the scalar fields; references and collections pass false.
             registryFields[0] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Album).GetField("_albumArtUrl", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, true, false, "AlbumArtUrl");
@@ -686,11 +686,11 @@ namespace TelerikMvcMusicStore {
         }
         
         /// <summary>
-        /// For example, 10 + 0 = 10 fields, matching OpenAccessEnhancedSlotCount.
+        /// The slot count plus the inherited count, for example 10 + 0 = 10 fields.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static int OpenAccessEnhancedGetManagedFieldCount() {
-            return (10 + Album.OpenAccessEnhancedInheritedFieldCount);
+            return (Album.OpenAccessEnhancedSlotCount + Album.OpenAccessEnhancedInheritedFieldCount);
         }
         
         /// <summary>

@@ -393,7 +393,7 @@ namespace TelerikMvcMusicStore{
             // every switch case and every "n + OpenAccessEnhancedInheritedFieldCount" expression
             // would send values into the wrong fields.
             OpenAccessEnhancedSlotCount = 6;
-            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] pcFieldInfo = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[6];
+            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] pcFieldInfo = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
             pcFieldInfo[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(TelerikMvcMusicStore.Cart).GetField("_album", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, false, false, "Album");
             pcFieldInfo[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(TelerikMvcMusicStore.Cart).GetField("_albumId", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "AlbumId");
             pcFieldInfo[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(TelerikMvcMusicStore.Cart).GetField("_cartId", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "CartId");
@@ -420,7 +420,7 @@ namespace TelerikMvcMusicStore{
         public static int OpenAccessEnhancedGetManagedFieldCount(){
             // This is the six local slots plus any inherited ones. For example, an inherited count
             // of 0 gives 6.
-            return 6 + TelerikMvcMusicStore.Cart.OpenAccessEnhancedInheritedFieldCount;
+            return OpenAccessEnhancedSlotCount + TelerikMvcMusicStore.Cart.OpenAccessEnhancedInheritedFieldCount;
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
