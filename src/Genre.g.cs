@@ -92,30 +92,30 @@ namespace TelerikMvcMusicStore
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static IList<Album> OpenAccessEnhancedGet_albums (Genre __a)
+		public static IList<Album> OpenAccessEnhancedGet_albums (Genre instance)
 		{
-			StateManager __sm = __a.OpenAccessEnhancedStateManager;
+			StateManager __sm = instance.OpenAccessEnhancedStateManager;
 			if (__sm != null)
 			{
-				int __i = 0 + OpenAccessEnhancedInheritedFieldCount;
-				if (!__sm.isLoaded(__a, __i))
-					return (IList<Album>)__sm.getObjectField(__a, __i, __a._albums);
+				int __slot = 0 + OpenAccessEnhancedInheritedFieldCount;
+				if (!__sm.isLoaded(instance, __slot))
+					return (IList<Album>)__sm.getObjectField(instance, __slot, instance._albums);
 			}
-			return __a._albums;
+			return instance._albums;
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_albums ( Genre __a,  IList<Album> value)
+		public static void OpenAccessEnhancedSet_albums ( Genre instance,  IList<Album> value)
 		{
-			StateManager __sm = __a.OpenAccessEnhancedStateManager;
+			StateManager __sm = instance.OpenAccessEnhancedStateManager;
 			if (__sm != null)
 			{
-				int __i = 0 + OpenAccessEnhancedInheritedFieldCount;
-				__sm.setObjectField(__a, __i, __a._albums, value);
+				int __slot = 0 + OpenAccessEnhancedInheritedFieldCount;
+				__sm.setObjectField(instance, __slot, instance._albums, value);
 			}
 			else
 			{
-				__a._albums = value;
+				instance._albums = value;
 			}
 		}
 
@@ -124,34 +124,34 @@ namespace TelerikMvcMusicStore
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static string OpenAccessEnhancedGet_description (Genre __a)
+		public static string OpenAccessEnhancedGet_description (Genre instance)
 		{
-			if (__a.OpenAccessEnhancedFlags > 0)
+			if (instance.OpenAccessEnhancedFlags > 0)
 			{
-				StateManager __sm = __a.OpenAccessEnhancedStateManager;
+				StateManager __sm = instance.OpenAccessEnhancedStateManager;
 				if(__sm != null)
 				{
-					int __i = 1 + OpenAccessEnhancedInheritedFieldCount;
-					if (!__sm.isLoaded(__a, __i)) return __sm.getStringField(__a, __i, __a._description);
+					int __slot = 1 + OpenAccessEnhancedInheritedFieldCount;
+					if (!__sm.isLoaded(instance, __slot)) return __sm.getStringField(instance, __slot, instance._description);
 				}
 			}
-			return __a._description;
+			return instance._description;
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_description ( Genre __a,  string value)
+		public static void OpenAccessEnhancedSet_description ( Genre instance,  string value)
 		{
-			if (__a.OpenAccessEnhancedFlags != 0)
+			if (instance.OpenAccessEnhancedFlags != 0)
 			{
-				StateManager __sm = __a.OpenAccessEnhancedStateManager;
+				StateManager __sm = instance.OpenAccessEnhancedStateManager;
 				if( __sm != null)
 				{
-					int __i = 1 + OpenAccessEnhancedInheritedFieldCount;
-					__sm.setStringField( __a, __i, __a._description, value);
+					int __slot = 1 + OpenAccessEnhancedInheritedFieldCount;
+					__sm.setStringField( instance, __slot, instance._description, value);
 					return;
 				}
 			}
-			__a._description = value;
+			instance._description = value;
 		}
 
 		public virtual  string Description {
@@ -160,22 +160,22 @@ namespace TelerikMvcMusicStore
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static int OpenAccessEnhancedGet_genreId (Genre __a)
+		public static int OpenAccessEnhancedGet_genreId (Genre instance)
 		{
-			return __a._genreId;
+			return instance._genreId;
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_genreId ( Genre __a,  int value)
+		public static void OpenAccessEnhancedSet_genreId ( Genre instance,  int value)
 		{
-			StateManager __sm = __a.OpenAccessEnhancedStateManager;
+			StateManager __sm = instance.OpenAccessEnhancedStateManager;
 			if( __sm != null)
 			{
-				int __i = 2 + OpenAccessEnhancedInheritedFieldCount;
-				__sm.setIntField( __a, __i, __a._genreId, value);
+				int __slot = 2 + OpenAccessEnhancedInheritedFieldCount;
+				__sm.setIntField( instance, __slot, instance._genreId, value);
 				return;
 			}
-			__a._genreId = value;
+			instance._genreId = value;
 		}
 
 		public virtual  int GenreId {
@@ -184,34 +184,34 @@ namespace TelerikMvcMusicStore
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static string OpenAccessEnhancedGet_name (Genre __a)
+		public static string OpenAccessEnhancedGet_name (Genre instance)
 		{
-			if (__a.OpenAccessEnhancedFlags > 0)
+			if (instance.OpenAccessEnhancedFlags > 0)
 			{
-				StateManager __sm = __a.OpenAccessEnhancedStateManager;
+				StateManager __sm = instance.OpenAccessEnhancedStateManager;
 				if(__sm != null)
 				{
-					int __i = 3 + OpenAccessEnhancedInheritedFieldCount;
-					if (!__sm.isLoaded(__a, __i)) return __sm.getStringField(__a, __i, __a._name);
+					int __slot = 3 + OpenAccessEnhancedInheritedFieldCount;
+					if (!__sm.isLoaded(instance, __slot)) return __sm.getStringField(instance, __slot, instance._name);
 				}
 			}
-			return __a._name;
+			return instance._name;
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public static void OpenAccessEnhancedSet_name ( Genre __a,  string value)
+		public static void OpenAccessEnhancedSet_name ( Genre instance,  string value)
 		{
-			if (__a.OpenAccessEnhancedFlags != 0)
+			if (instance.OpenAccessEnhancedFlags != 0)
 			{
-				StateManager __sm = __a.OpenAccessEnhancedStateManager;
+				StateManager __sm = instance.OpenAccessEnhancedStateManager;
 				if( __sm != null)
 				{
-					int __i = 3 + OpenAccessEnhancedInheritedFieldCount;
-					__sm.setStringField( __a, __i, __a._name, value);
+					int __slot = 3 + OpenAccessEnhancedInheritedFieldCount;
+					__sm.setStringField( instance, __slot, instance._name, value);
 					return;
 				}
 			}
-			__a._name = value;
+			instance._name = value;
 		}
 
 		public virtual  string Name {
